@@ -1,0 +1,8 @@
+namespace PPK.NET {
+	/// <summary>
+	/// A server variant bound to one path fixed at construction.
+	/// </summary>
+	public class Wrapper : Server {
+		private readonly string _Path;
+	}
+}
