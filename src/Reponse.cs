@@ -1,5 +1,3 @@
-using PPK.NET.Extension;
-
 namespace PPK.NET {
 	/// <summary>
 	/// The flag lets one-time setup run only once per process.

@@ -1,6 +1,3 @@
-using PPK.NET.Extension;
-using PPK.NET.PPK661;
-
 namespace PPK.NET {
 	/// <summary>
 	/// Paths are fixed at construction; output and last line change as the run proceeds.

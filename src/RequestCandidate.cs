@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PPK.Core;
 
 namespace PPK.NET {
 	/// <summary>

@@ -13,5 +13,17 @@ namespace PPK.NET {
 		private readonly TimeSpan m_Timeout;
 		private readonly string[] arguments;
 		private readonly string[] environment;
+
+		public Rule(Process process, int port, TimeSpan timeout, string[] arguments, string[] environment) {
+			this.process = process;
+			_Port = port;
+			m_Timeout = timeout;
+			this.arguments = arguments;
+			this.environment = environment;
+		}
+
+		public void Dispose() {
+			process.Dispose();
+		}
 	}
 }

@@ -12,7 +12,7 @@ namespace PPK.NET {
 		/// <summary>
 		/// Sensor and settings are nested objects, not flat strings.
 		/// </summary>
-		private AccountWorker m_Sensor;
+		private RoleWorker m_Sensor;
 		private string _Make;
 		private string _Model;
 		private string m_Serial;

@@ -1,0 +1,7 @@
+namespace PPK.NET {
+	/// <summary>
+	/// The kind of object that a fix belongs to.
+	/// </summary>
+	public enum ObjectTypeType {
+	}
+}
