@@ -20,10 +20,10 @@ namespace PPK.NET {
 			return File.Exists(m_Path) ? null : m_Path + " not found";
 		}
 
-		public override void RegisterAlgo(CancellationToken last) {
-			last.ThrowIfCancellationRequested();
+		public override void RegisterAlgo(CancellationToken cancellationToken) {
+			cancellationToken.ThrowIfCancellationRequested();
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(m_Path)));
-			last.ThrowIfCancellationRequested();
+			cancellationToken.ThrowIfCancellationRequested();
 			if (!File.Exists(m_Path)) {
 				File.Create(m_Path).Dispose();
 			}

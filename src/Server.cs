@@ -15,6 +15,6 @@ namespace PPK.NET {
 		/// <summary>
 		/// The token lets a caller stop registration partway through.
 		/// </summary>
-		public abstract void RegisterAlgo(CancellationToken last);
+		public abstract void RegisterAlgo(CancellationToken cancellationToken);
 	}
 }

@@ -20,10 +20,10 @@ namespace PPK.NET {
 			return File.Exists(path) ? null : path + " not found";
 		}
 
-		public override void RegisterAlgo(CancellationToken last) {
-			last.ThrowIfCancellationRequested();
+		public override void RegisterAlgo(CancellationToken cancellationToken) {
+			cancellationToken.ThrowIfCancellationRequested();
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
-			last.ThrowIfCancellationRequested();
+			cancellationToken.ThrowIfCancellationRequested();
 			if (!File.Exists(path)) {
 				File.Create(path).Dispose();
 			}

@@ -20,10 +20,10 @@ namespace PPK.NET {
 			return File.Exists(_Path) ? null : _Path + " not found";
 		}
 
-		public override void RegisterAlgo(CancellationToken last) {
-			last.ThrowIfCancellationRequested();
+		public override void RegisterAlgo(CancellationToken cancellationToken) {
+			cancellationToken.ThrowIfCancellationRequested();
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(_Path)));
-			last.ThrowIfCancellationRequested();
+			cancellationToken.ThrowIfCancellationRequested();
 			if (!File.Exists(_Path)) {
 				File.Create(_Path).Dispose();
 			}
